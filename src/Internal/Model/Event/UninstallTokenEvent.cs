@@ -13,7 +13,7 @@ namespace Com.Galrinix.Internal.Model.Event
         /// </summary>
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/galrinix/internal/model/event/UninstallTokenEvent", typeof (UninstallTokenEvent));
 
-        internal static IntPtr class_ref {
+        internal static new IntPtr class_ref {
             get {
                 return _members.JniPeerType.PeerReference.Handle;
             }
@@ -43,10 +43,10 @@ namespace Com.Galrinix.Internal.Model.Event
             if (Handle != IntPtr.Zero)
                 return;
 
-            JniObjectReference native__p0 = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+            JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
             // The new object comes back as a local JNI reference; TransferLocalRef lets the
             // binding take ownership, so it is released here rather than leaked.
-            SetHandle (native__p0.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
     }
