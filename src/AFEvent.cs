@@ -147,7 +147,7 @@ namespace Com.Galrinix
 			// Two threads may both build the delegate here. Both results are equivalent, so
 			// whichever write lands last does no harm.
 			if (cb_isEncrypt == null)
-				cb_isEncrypt = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_Z (n_IsEncrypt));
+				cb_isEncrypt = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_IsEncrypt));
 			return cb_isEncrypt;
 		}
 
@@ -169,7 +169,7 @@ namespace Com.Galrinix
 		static Delegate GetGetRequestListenerHandler ()
 		{
 			if (cb_getRequestListener == null)
-				cb_getRequestListener = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_GetRequestListener));
+				cb_getRequestListener = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetRequestListener));
 			return cb_getRequestListener;
 		}
 
@@ -194,7 +194,7 @@ namespace Com.Galrinix
 		static Delegate GetAddChannel_Ljava_lang_String_Handler ()
 		{
 			if (cb_addChannel_Ljava_lang_String_ == null)
-				cb_addChannel_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_AddChannel_Ljava_lang_String_));
+				cb_addChannel_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_AddChannel_Ljava_lang_String_));
 			return cb_addChannel_Ljava_lang_String_;
 		}
 
@@ -222,7 +222,7 @@ namespace Com.Galrinix
 		static Delegate GetAddParams_Ljava_util_Map_Handler ()
 		{
 			if (cb_addParams_Ljava_util_Map_ == null)
-				cb_addParams_Ljava_util_Map_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_AddParams_Ljava_util_Map_));
+				cb_addParams_Ljava_util_Map_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_AddParams_Ljava_util_Map_));
 			return cb_addParams_Ljava_util_Map_;
 		}
 
@@ -254,7 +254,7 @@ namespace Com.Galrinix
 		static Delegate GetContextHandler ()
 		{
 			if (cb_context == null)
-				cb_context = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_Context));
+				cb_context = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Context));
 			return cb_context;
 		}
 
@@ -274,7 +274,7 @@ namespace Com.Galrinix
 		static Delegate GetContext_Landroid_content_Context_Handler ()
 		{
 			if (cb_context_Landroid_content_Context_ == null)
-				cb_context_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_Context_Landroid_content_Context_));
+				cb_context_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Context_Landroid_content_Context_));
 			return cb_context_Landroid_content_Context_;
 		}
 
@@ -301,7 +301,7 @@ namespace Com.Galrinix
 		static Delegate GetKeyHandler ()
 		{
 			if (cb_key == null)
-				cb_key = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_Key));
+				cb_key = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Key));
 			return cb_key;
 		}
 
@@ -321,7 +321,7 @@ namespace Com.Galrinix
 		static Delegate GetKey_Ljava_lang_String_Handler ()
 		{
 			if (cb_key_Ljava_lang_String_ == null)
-				cb_key_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_Key_Ljava_lang_String_));
+				cb_key_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Key_Ljava_lang_String_));
 			return cb_key_Ljava_lang_String_;
 		}
 
@@ -349,7 +349,7 @@ namespace Com.Galrinix
 		static Delegate GetParamsHandler ()
 		{
 			if (cb_params == null)
-				cb_params = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_Params));
+				cb_params = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Params));
 			return cb_params;
 		}
 
@@ -369,7 +369,7 @@ namespace Com.Galrinix
 		static Delegate GetPost_arrayBHandler ()
 		{
 			if (cb_post_arrayB == null)
-				cb_post_arrayB = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_Post_arrayB));
+				cb_post_arrayB = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Post_arrayB));
 			return cb_post_arrayB;
 		}
 
@@ -410,7 +410,7 @@ namespace Com.Galrinix
 		static Delegate GetInvokeRequestListener_Lcom_galrinix_attribution_GalriNixRequestListener_Handler ()
 		{
 			if (cb_requestListener_Lcom_galrinix_attribution_GalriNixRequestListener_ == null)
-				cb_requestListener_Lcom_galrinix_attribution_GalriNixRequestListener_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_InvokeRequestListener_Lcom_galrinix_attribution_GalriNixRequestListener_));
+				cb_requestListener_Lcom_galrinix_attribution_GalriNixRequestListener_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_InvokeRequestListener_Lcom_galrinix_attribution_GalriNixRequestListener_));
 			return cb_requestListener_Lcom_galrinix_attribution_GalriNixRequestListener_;
 		}
 
@@ -438,7 +438,7 @@ namespace Com.Galrinix
 		static Delegate GetUrlStringHandler ()
 		{
 			if (cb_urlString == null)
-				cb_urlString = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_UrlString));
+				cb_urlString = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_UrlString));
 			return cb_urlString;
 		}
 
@@ -458,7 +458,7 @@ namespace Com.Galrinix
 		static Delegate GetUrlString_Ljava_lang_String_Handler ()
 		{
 			if (cb_urlString_Ljava_lang_String_ == null)
-				cb_urlString_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_UrlString_Ljava_lang_String_));
+				cb_urlString_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_UrlString_Ljava_lang_String_));
 			return cb_urlString_Ljava_lang_String_;
 		}
 
